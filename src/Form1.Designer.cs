@@ -95,6 +95,8 @@ namespace VelmeTra
             }
         }
 
+        private IContainer components;
+
         [DebuggerStepThrough]
         private void InitializeComponent()
         {
@@ -398,12 +400,16 @@ namespace VelmeTra
             this.PerformLayout();
         }
 
+        private MenuStrip _mainMenu;
+
         internal virtual MenuStrip mainMenu
         {
             get { return _mainMenu; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _mainMenu = value; }
         }
+
+        private StatusStrip _Status;
 
         internal virtual StatusStrip Status
         {
@@ -412,12 +418,16 @@ namespace VelmeTra
             set { _Status = value; }
         }
 
+        private ContextMenuStrip _rcMenu;
+
         internal virtual ContextMenuStrip rcMenu
         {
             get { return _rcMenu; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _rcMenu = value; }
         }
+
+        private SaveFileDialog _saveWork;
 
         internal virtual SaveFileDialog saveWork
         {
@@ -426,12 +436,16 @@ namespace VelmeTra
             set { _saveWork = value; }
         }
 
+        private OpenFileDialog _openWork;
+
         internal virtual OpenFileDialog openWork
         {
             get { return _openWork; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _openWork = value; }
         }
+
+        private System.Windows.Forms.Timer _Timer;
 
         internal virtual System.Windows.Forms.Timer Timer
         {
@@ -440,12 +454,16 @@ namespace VelmeTra
             set { _Timer = value; }
         }
 
+        private ToolStripMenuItem _mMFile;
+
         internal virtual ToolStripMenuItem mMFile
         {
             get { return _mMFile; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _mMFile = value; }
         }
+
+        private ToolStripMenuItem _mMNew;
 
         internal virtual ToolStripMenuItem mMNew
         {
@@ -460,6 +478,8 @@ namespace VelmeTra
             }
         }
 
+        private ToolStripMenuItem _mMExit;
+
         internal virtual ToolStripMenuItem mMExit
         {
             get { return _mMExit; }
@@ -473,12 +493,16 @@ namespace VelmeTra
             }
         }
 
+        private ToolStripMenuItem _mMTools;
+
         internal virtual ToolStripMenuItem mMTools
         {
             get { return _mMTools; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _mMTools = value; }
         }
+
+        private ToolStripMenuItem _mMEdit;
 
         internal virtual ToolStripMenuItem mMEdit
         {
@@ -487,12 +511,16 @@ namespace VelmeTra
             set { _mMEdit = value; }
         }
 
+        private ToolStripSeparator _toolStripSeparator3;
+
         internal virtual ToolStripSeparator toolStripSeparator3
         {
             get { return _toolStripSeparator3; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _toolStripSeparator3 = value; }
         }
+
+        private ToolStripMenuItem _mMCut;
 
         internal virtual ToolStripMenuItem mMCut
         {
@@ -507,6 +535,8 @@ namespace VelmeTra
             }
         }
 
+        private ToolStripMenuItem _mMCopy;
+
         internal virtual ToolStripMenuItem mMCopy
         {
             get { return _mMCopy; }
@@ -519,6 +549,8 @@ namespace VelmeTra
                 if (_mMCopy != null) _mMCopy.Click += handler;
             }
         }
+
+        private ToolStripMenuItem _mMPaste;
 
         internal virtual ToolStripMenuItem mMPaste
         {
@@ -533,12 +565,16 @@ namespace VelmeTra
             }
         }
 
+        private ToolStripSeparator _toolStripSeparator4;
+
         internal virtual ToolStripSeparator toolStripSeparator4
         {
             get { return _toolStripSeparator4; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _toolStripSeparator4 = value; }
         }
+
+        private ToolStripMenuItem _rcCut;
 
         internal virtual ToolStripMenuItem rcCut
         {
@@ -553,6 +589,8 @@ namespace VelmeTra
             }
         }
 
+        private ToolStripMenuItem _rcCopy;
+
         internal virtual ToolStripMenuItem rcCopy
         {
             get { return _rcCopy; }
@@ -565,6 +603,8 @@ namespace VelmeTra
                 if (_rcCopy != null) _rcCopy.Click += handler;
             }
         }
+
+        private ToolStripMenuItem _rcPaste;
 
         internal virtual ToolStripMenuItem rcPaste
         {
@@ -579,6 +619,8 @@ namespace VelmeTra
             }
         }
 
+        private ToolStrip _Tools;
+
         internal virtual ToolStrip Tools
         {
             get { return _Tools; }
@@ -591,6 +633,8 @@ namespace VelmeTra
                 if (_Tools != null) _Tools.ItemClicked += handler;
             }
         }
+
+        private ToolStripButton _tbNew;
 
         internal virtual ToolStripButton tbNew
         {
@@ -605,12 +649,16 @@ namespace VelmeTra
             }
         }
 
+        private ToolStripButton _tbOpen;
+
         internal virtual ToolStripButton tbOpen
         {
             get { return _tbOpen; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _tbOpen = value; }
         }
+
+        private ToolStripButton _tbSave;
 
         internal virtual ToolStripButton tbSave
         {
@@ -619,12 +667,16 @@ namespace VelmeTra
             set { _tbSave = value; }
         }
 
+        private ToolStripSeparator _toolStripSeparator6;
+
         internal virtual ToolStripSeparator toolStripSeparator6
         {
             get { return _toolStripSeparator6; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _toolStripSeparator6 = value; }
         }
+
+        private ToolStripButton _tbCut;
 
         internal virtual ToolStripButton tbCut
         {
@@ -639,6 +691,8 @@ namespace VelmeTra
             }
         }
 
+        private ToolStripMenuItem _mMSelectAll;
+
         internal virtual ToolStripMenuItem mMSelectAll
         {
             get { return _mMSelectAll; }
@@ -651,6 +705,8 @@ namespace VelmeTra
                 if (_mMSelectAll != null) _mMSelectAll.Click += handler;
             }
         }
+
+        private ToolStripMenuItem _rcSelect;
 
         internal virtual ToolStripMenuItem rcSelect
         {
@@ -665,6 +721,8 @@ namespace VelmeTra
             }
         }
 
+        private ToolStripMenuItem _GeetanjaliToUnicodeToolStripMenuItem1;
+
         internal virtual ToolStripMenuItem GeetanjaliToUnicodeToolStripMenuItem1
         {
             get { return _GeetanjaliToUnicodeToolStripMenuItem1; }
@@ -678,12 +736,16 @@ namespace VelmeTra
             }
         }
 
+        private ToolStripMenuItem _HelpToolStripMenuItem;
+
         internal virtual ToolStripMenuItem HelpToolStripMenuItem
         {
             get { return _HelpToolStripMenuItem; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _HelpToolStripMenuItem = value; }
         }
+
+        private ToolStripMenuItem _UserManualToolStripMenuItem;
 
         internal virtual ToolStripMenuItem UserManualToolStripMenuItem
         {
@@ -695,6 +757,60 @@ namespace VelmeTra
                 if (_UserManualToolStripMenuItem != null) _UserManualToolStripMenuItem.Click -= handler;
                 _UserManualToolStripMenuItem = value;
                 if (_UserManualToolStripMenuItem != null) _UserManualToolStripMenuItem.Click += handler;
+            }
+        }
+
+        private ToolStripMenuItem _ContactToolStripMenuItem;
+
+        internal virtual ToolStripMenuItem ContactToolStripMenuItem
+        {
+            get { return _ContactToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = ContactToolStripMenuItem_Click;
+                if (_ContactToolStripMenuItem != null) _ContactToolStripMenuItem.Click -= handler;
+                _ContactToolStripMenuItem = value;
+                if (_ContactToolStripMenuItem != null) _ContactToolStripMenuItem.Click += handler;
+            }
+        }
+
+        private ToolStripMenuItem _SendFeedbackToolStripMenuItem;
+
+        internal virtual ToolStripMenuItem SendFeedbackToolStripMenuItem
+        {
+            get { return _SendFeedbackToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = SendFeedbackToolStripMenuItem_Click;
+                if (_SendFeedbackToolStripMenuItem != null) _SendFeedbackToolStripMenuItem.Click -= handler;
+                _SendFeedbackToolStripMenuItem = value;
+                if (_SendFeedbackToolStripMenuItem != null) _SendFeedbackToolStripMenuItem.Click += handler;
+            }
+        }
+
+        private TextBox _Document;
+
+        internal virtual TextBox Document
+        {
+            get { return _Document; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler clickHandler = Document_Click;
+                EventHandler textChangedHandler = Document_TextChanged;
+                if (_Document != null)
+                {
+                    _Document.Click -= clickHandler;
+                    _Document.TextChanged -= textChangedHandler;
+                }
+                _Document = value;
+                if (_Document != null)
+                {
+                    _Document.Click += clickHandler;
+                    _Document.TextChanged += textChangedHandler;
+                }
             }
         }
     }
