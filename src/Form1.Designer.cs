@@ -655,7 +655,13 @@ namespace VelmeTra
         {
             get { return _tbOpen; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set { _tbOpen = value; }
+            set
+            {
+                EventHandler handler = tbOpen_Click;
+                if (_tbOpen != null) _tbOpen.Click -= handler;
+                _tbOpen = value;
+                if (_tbOpen != null) _tbOpen.Click += handler;
+            }
         }
 
         private ToolStripButton _tbSave;
@@ -664,7 +670,13 @@ namespace VelmeTra
         {
             get { return _tbSave; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set { _tbSave = value; }
+            set
+            {
+                EventHandler handler = tbSave_Click;
+                if (_tbSave != null) _tbSave.Click -= handler;
+                _tbSave = value;
+                if (_tbSave != null) _tbSave.Click += handler;
+            }
         }
 
         private ToolStripSeparator _toolStripSeparator6;

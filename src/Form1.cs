@@ -67,6 +67,16 @@ namespace VelmeTra
             NewDocument();
         }
 
+        private void tbOpen_Click(object sender, EventArgs e)
+        {
+            OpenDocument();
+        }
+
+        private void tbSave_Click(object sender, EventArgs e)
+        {
+            SaveDocument();
+        }
+
         private void tbCut_Click(object sender, EventArgs e)
         {
             Cut();
@@ -75,6 +85,22 @@ namespace VelmeTra
         private void NewDocument()
         {
             Document.Clear();
+        }
+
+        private void OpenDocument()
+        {
+            if (openWork.ShowDialog() == DialogResult.OK)
+            {
+                Document.Text = File.ReadAllText(openWork.FileName);
+            }
+        }
+
+        private void SaveDocument()
+        {
+            if (saveWork.ShowDialog() == DialogResult.OK)
+            {
+                File.WriteAllText(saveWork.FileName, Document.Text);
+            }
         }
 
         private void ExitApplication()
