@@ -64,12 +64,12 @@ namespace VelmeTra
         {
         }
 
-        private void ContactToolStripMenuItem_Click(object sender, EventArgs e)
+        private void HowToUseToolStripMenuItem_Click(object sender, EventArgs e)
         {
             My.MyProject.Forms.HowToUse.Show();
         }
 
-        private void UserManualToolStripMenuItem_Click(object sender, EventArgs e)
+        private void AboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             My.MyProject.Forms.credits.Show();
         }
@@ -116,8 +116,8 @@ namespace VelmeTra
             this.mMTools = new ToolStripMenuItem();
             this.GeetanjaliToUnicodeToolStripMenuItem1 = new ToolStripMenuItem();
             this.HelpToolStripMenuItem = new ToolStripMenuItem();
-            this.UserManualToolStripMenuItem = new ToolStripMenuItem();
-            this.ContactToolStripMenuItem = new ToolStripMenuItem();
+            this.AboutToolStripMenuItem = new ToolStripMenuItem();
+            this.HowToUseToolStripMenuItem = new ToolStripMenuItem();
             this.SendFeedbackToolStripMenuItem = new ToolStripMenuItem();
             this.rcMenu = new ContextMenuStrip(this.components);
             this.rcCut = new ToolStripMenuItem();
@@ -237,22 +237,22 @@ namespace VelmeTra
             //
             // HelpToolStripMenuItem
             //
-            this.HelpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.UserManualToolStripMenuItem, this.ContactToolStripMenuItem, this.SendFeedbackToolStripMenuItem });
+            this.HelpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.AboutToolStripMenuItem, this.HowToUseToolStripMenuItem, this.SendFeedbackToolStripMenuItem });
             this.HelpToolStripMenuItem.Name = "HelpToolStripMenuItem";
             this.HelpToolStripMenuItem.Size = new Size(44, 20);
             this.HelpToolStripMenuItem.Text = "&Help";
             //
-            // UserManualToolStripMenuItem
+            // AboutToolStripMenuItem
             //
-            this.UserManualToolStripMenuItem.Name = "UserManualToolStripMenuItem";
-            this.UserManualToolStripMenuItem.Size = new Size(153, 22);
-            this.UserManualToolStripMenuItem.Text = "&About";
+            this.AboutToolStripMenuItem.Name = "AboutToolStripMenuItem";
+            this.AboutToolStripMenuItem.Size = new Size(153, 22);
+            this.AboutToolStripMenuItem.Text = "&About";
             //
-            // ContactToolStripMenuItem
+            // HowToUseToolStripMenuItem
             //
-            this.ContactToolStripMenuItem.Name = "ContactToolStripMenuItem";
-            this.ContactToolStripMenuItem.Size = new Size(153, 22);
-            this.ContactToolStripMenuItem.Text = "&How to use";
+            this.HowToUseToolStripMenuItem.Name = "HowToUseToolStripMenuItem";
+            this.HowToUseToolStripMenuItem.Size = new Size(153, 22);
+            this.HowToUseToolStripMenuItem.Text = "&How to use";
             //
             // SendFeedbackToolStripMenuItem
             //
@@ -757,33 +757,33 @@ namespace VelmeTra
             set { _HelpToolStripMenuItem = value; }
         }
 
-        private ToolStripMenuItem _UserManualToolStripMenuItem;
+        private ToolStripMenuItem _AboutToolStripMenuItem;
 
-        internal virtual ToolStripMenuItem UserManualToolStripMenuItem
+        internal virtual ToolStripMenuItem AboutToolStripMenuItem
         {
-            get { return _UserManualToolStripMenuItem; }
+            get { return _AboutToolStripMenuItem; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = UserManualToolStripMenuItem_Click;
-                if (_UserManualToolStripMenuItem != null) _UserManualToolStripMenuItem.Click -= handler;
-                _UserManualToolStripMenuItem = value;
-                if (_UserManualToolStripMenuItem != null) _UserManualToolStripMenuItem.Click += handler;
+                EventHandler handler = AboutToolStripMenuItem_Click;
+                if (_AboutToolStripMenuItem != null) _AboutToolStripMenuItem.Click -= handler;
+                _AboutToolStripMenuItem = value;
+                if (_AboutToolStripMenuItem != null) _AboutToolStripMenuItem.Click += handler;
             }
         }
 
-        private ToolStripMenuItem _ContactToolStripMenuItem;
+        private ToolStripMenuItem _HowToUseToolStripMenuItem;
 
-        internal virtual ToolStripMenuItem ContactToolStripMenuItem
+        internal virtual ToolStripMenuItem HowToUseToolStripMenuItem
         {
-            get { return _ContactToolStripMenuItem; }
+            get { return _HowToUseToolStripMenuItem; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = ContactToolStripMenuItem_Click;
-                if (_ContactToolStripMenuItem != null) _ContactToolStripMenuItem.Click -= handler;
-                _ContactToolStripMenuItem = value;
-                if (_ContactToolStripMenuItem != null) _ContactToolStripMenuItem.Click += handler;
+                EventHandler handler = HowToUseToolStripMenuItem_Click;
+                if (_HowToUseToolStripMenuItem != null) _HowToUseToolStripMenuItem.Click -= handler;
+                _HowToUseToolStripMenuItem = value;
+                if (_HowToUseToolStripMenuItem != null) _HowToUseToolStripMenuItem.Click += handler;
             }
         }
 

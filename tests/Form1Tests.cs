@@ -182,13 +182,13 @@ namespace VelmeTra.Tests
         [Fact]
         public void HowToUseOpensItsWindow()
         {
-            AssertHelpWindowOpensAgainAfterClose<HowToUse>(form => form.ContactToolStripMenuItem, "How to use");
+            AssertHelpWindowOpensAgainAfterClose<HowToUse>(form => form.HowToUseToolStripMenuItem, "How to use");
         }
 
         [Fact]
         public void AboutOpensTheCreditsWindow()
         {
-            AssertHelpWindowOpensAgainAfterClose<credits>(form => form.UserManualToolStripMenuItem, "About");
+            AssertHelpWindowOpensAgainAfterClose<credits>(form => form.AboutToolStripMenuItem, "About");
         }
 
         [Fact]
